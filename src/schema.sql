@@ -1,0 +1,2 @@
+CREATE TABLE Users (Username TEXT PRIMARY KEY, Password TEXT);
+CREATE TABLE Patients (PatientId INTEGER PRIMARY KEY, Name TEXT);
